@@ -8,8 +8,7 @@ namespace StartFullscreen
     {
         static void Main()
         {
-            // The relative path resolves against the current working directory, not this
-            // executable's folder, so launching from elsewhere shows the missing-folder message.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             if (File.Exists("Data/RPG_RT.exe"))
             {
                 ProcessStartInfo startInfo = new ProcessStartInfo()

@@ -8,8 +8,7 @@ namespace StartWindowed
     {
         static void Main()
         {
-            // The path is relative, so it resolves against the current working directory, not the
-            // launcher's own folder; starting from elsewhere takes the not-found branch.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             if (File.Exists("Data/RPG_RT.exe"))
             {
                 ProcessStartInfo startInfo = new ProcessStartInfo();
